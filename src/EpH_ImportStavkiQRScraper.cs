@@ -29,6 +29,7 @@ namespace Likvidatura
         #region promenljive
         private System.ComponentModel.IContainer components = null;
         private bool BEZ_PRIKAZA = false;
+        private long fk_racun;
         #endregion promenljive
         
         CGPUData racun = new CGPUData();

@@ -1,0 +1,4 @@
+namespace BazneKontroleNew
+{
+    public enum BackColorLabelePodloga { Light_BackColor_ }
+}

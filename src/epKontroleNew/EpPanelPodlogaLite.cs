@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using BazneKontroleNew;
+
+namespace epKontroleNew
+{
+    public class EpPanelPodlogaLite : Panel
+    {
+        public BackColorLabelePodloga BojaPodloge { get; set; }
+    }
+}
