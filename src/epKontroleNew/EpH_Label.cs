@@ -5,6 +5,7 @@ namespace epKontroleNew
 {
     public class EpH_Label : Label
     {
+        /// <summary>A label sizes itself to its text; the designer keeps the sizes it measured.</summary>
         public EpH_Label()
         {
             AutoSize = true;

@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 using BazneKlase;
 using BazneKontroleNew;
@@ -22,7 +24,7 @@ namespace epKontroleNew
             }
         }
 
-        protected override void OnTextChanged(System.EventArgs e)
+        protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
             Invalidate();
@@ -31,7 +33,7 @@ namespace epKontroleNew
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, new System.Drawing.Point(Padding.Left, 4), ForeColor);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(Padding.Left, 4), ForeColor);
         }
     }
 }
