@@ -263,6 +263,8 @@ namespace Likvidatura
             {
                 labPorukaImporta.BackColor = Color.Crimson;
                 labPorukaImporta.Text = ex.Message;
+                butImport.Enabled = false;
+                butImport.EpH_BlockInput = true;
             }
             finally
             {

@@ -52,6 +52,9 @@ namespace Likvidatura.Tests
             new Korisnik().Pokreni(dlg =>
             {
                 string url = Korisnik.Url(iic ?? Korisnik.RacunA, Korisnik.ProdavacA, Korisnik.DatumA);
+                // A valid invoice first, so the failed load has to disable Import again.
+                Korisnik.Nadji<TextBox>(dlg, "tbURL").Text = Korisnik.Url(Korisnik.RacunA, Korisnik.ProdavacA, Korisnik.DatumA);
+                Korisnik.Nadji<Button>(dlg, "butGetRacun").PerformClick();
                 Korisnik.Nadji<TextBox>(dlg, "tbURL").Text = iic == null ? url.Replace("iic=" + Korisnik.RacunA + "&", "") : url;
                 Korisnik.Nadji<Button>(dlg, "butGetRacun").PerformClick();
 
