@@ -499,8 +499,7 @@ namespace Likvidatura
                 butExpand.XButtonImage = Properties.Resources.AspUpRed;
                 butExpand.XLockedImage = Properties.Resources.AspUpLock;
 
-                Point p = PointToScreen(EpH_GraphicsUtil.EpH_Location(this));
-                Location = new Point(p.X, p.Y);
+                Location = PointToScreen(EpH_GraphicsUtil.EpH_Location(this));
                 // MinimumSize is raised together with Size, so the expanded view cannot be dragged
                 // smaller than 1034x700.
                 MinimumSize = new Size(1034, 700);
